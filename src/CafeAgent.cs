@@ -4,9 +4,6 @@ using System.Windows;
 using Microsoft.Phone.Scheduler;
 using Microsoft.Phone.Wallet;
 using System.ServiceModel;
-using System.Windows.Controls;
-using System.Windows.Ink;
-using System.Windows.Media.Animation;
 using System.Windows.Threading;
 using CafeAppAgent.MealService;
 
