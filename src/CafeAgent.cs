@@ -65,9 +65,9 @@ namespace CafeAppAgent
             client.GetBalanceCompleted += new EventHandler<GetBalanceCompletedEventArgs>(client_GetBalanceCompleted);
             client.GetTransactionsCompleted += new EventHandler<GetTransactionsCompletedEventArgs>(client_GetTransactionHistoryCompleted);
             client.SetupChannelFactoryCompleted += new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(client_SetupChannelFactoryCompleted);
+            client.OpenCompleted += new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(client_OpenCompleted);
 
-            client.GetBalanceAsync(MyMealCard.CustomProperties["1"].Value);
-            client.GetTransactionsAsync(MyMealCard.CustomProperties["1"].Value);
+            client.OpenAsync();
         }
 
         void client_OpenCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
