@@ -4,6 +4,7 @@ using System.Windows;
 using Microsoft.Phone.Scheduler;
 using Microsoft.Phone.Wallet;
 using System.ServiceModel;
+using System.Threading;
 using System.Windows.Threading;
 using CafeAppAgent.MealService;
 
@@ -14,7 +15,7 @@ namespace CafeAppAgent
     {
         private static volatile bool _classInitialized;
 
-        bool otherMethodReturned = false;
+        int otherMethodReturned = 0;
         
         private WalletTransactionItem MyMealCard
 
@@ -83,55 +84,58 @@ namespace CafeAppAgent
 
         void client_GetTransactionHistoryCompleted(object sender, GetTransactionsCompletedEventArgs e)
         {
-            var returnVal = e.Result;
-
-            // Clearing first stops old entries from colliding with the reused "TransactionN" keys.
-            MyMealCard.TransactionHistory.Clear();
-
-            int counter = 0;
-            foreach (var item in returnVal)
+            // A failed call leaves the card's history as it was.
+            if (e.Error == null)
             {
-                double amt = double.MinValue;
-                double.TryParse(item.Amount, out amt);
+                var returnVal = e.Result;
 
-                var tran = new WalletTransaction();
-                tran.DisplayAmount = item.Amount;
-                tran.Description = item.Cafe;
-                tran.TransactionDate = DateTime.Parse(item.TransactionDate);
-                counter += 1;
-                MyMealCard.TransactionHistory.Add("Transaction" + counter, tran);
-                // Keeps at most 30 entries, keyed "Transaction1" through "Transaction30" in the
-                // order the service returns them.
-                if (counter == 30) break;
+                // Clearing first stops old entries from colliding with the reused "TransactionN" keys.
+                MyMealCard.TransactionHistory.Clear();
+
+                int counter = 0;
+                foreach (var item in returnVal)
+                {
+                    double amt = double.MinValue;
+                    double.TryParse(item.Amount, out amt);
+
+                    var tran = new WalletTransaction();
+                    tran.DisplayAmount = item.Amount;
+                    tran.Description = item.Cafe;
+                    tran.TransactionDate = DateTime.Parse(item.TransactionDate);
+                    counter += 1;
+                    MyMealCard.TransactionHistory.Add("Transaction" + counter, tran);
+                    // Keeps at most 30 entries, keyed "Transaction1" through "Transaction30" in the
+                    // order the service returns them.
+                    if (counter == 30) break;
+                }
             }
 
-            // Both service calls run at once, and each handler sets this flag if it finishes
-            // first. Only the second to finish saves the card and calls NotifyComplete, so
-            // completion is signalled once, after balance and history are both set.
-            if (otherMethodReturned)
+            // Both service calls run at once, and each handler sets this flag as it finishes; the
+            // exchange is atomic, so only the second to finish finds it set. That one saves the
+            // card and calls NotifyComplete, so completion is signalled once, after balance and
+            // history are both set.
+            if (Interlocked.Exchange(ref otherMethodReturned, 1) == 1)
             {
                 // Waits for the save to finish before NotifyComplete, so the card is stored before
                 // the agent ends.
                 MyMealCard.SaveAsync().Wait();
                 NotifyComplete();
             }
-            else
-                otherMethodReturned = true;
         }
 
         void client_GetBalanceCompleted(object sender, GetBalanceCompletedEventArgs e)
         {
-            MyMealCard.DisplayBalance = e.Result;
+            // A failed call leaves the card's balance as it was.
+            if (e.Error == null)
+                MyMealCard.DisplayBalance = e.Result;
 
-            if (otherMethodReturned)
+            if (Interlocked.Exchange(ref otherMethodReturned, 1) == 1)
             {
                 // Waits for the save to finish before NotifyComplete, so the card is stored before
                 // the agent ends.
                 MyMealCard.SaveAsync().Wait();
                 NotifyComplete();
             }
-            else
-                otherMethodReturned = true;
         }
 
         protected override void OnCancel()

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using Microsoft.Phone.Wallet;
@@ -36,7 +35,7 @@ namespace CafeAppAgent.Tests
         }
 
         [Fact]
-        public void RefreshingTheSameCardAgainReplacesItsHistory()
+        public void RefreshingTheSameCardAgainReplacesItsHistoryUnlessTheServiceFails()
         {
             var card = Card("1001");
             Assert.True(new CafeAgent().RefreshData(new List<WalletItem> { card }, Limit));
@@ -47,6 +46,13 @@ namespace CafeAppAgent.Tests
             Assert.Equal("2.25", card.DisplayBalance);
             Assert.Equal(new[] { "Transaction1", "Transaction2", "Transaction3", "Transaction4" }, card.TransactionHistory.Keys);
             Assert.Equal(new DateTime(2026, 11, 26, 12, 30, 0), card.TransactionHistory["Transaction1"].TransactionDate);
+
+            // The service faults both calls for an account that it does not hold: the card stays as it was.
+            card.CustomProperties["account"].Value = "4242";
+            Assert.True(new CafeAgent().RefreshData(new List<WalletItem> { card }, Limit));
+
+            Assert.Equal("2.25", card.DisplayBalance);
+            Assert.Equal(4, card.TransactionHistory.Count);
         }
 
         [Fact]
@@ -60,26 +66,6 @@ namespace CafeAppAgent.Tests
 
             Assert.Contains("Cancelled by OS", output.ToString());
             Assert.True(agent.Completed.WaitOne(0));
-        }
-
-        [Fact]
-        public void UnknownAccountShowsTheSorryMessage()
-        {
-            // The failed result ends the process, so the wallet's example runs it in a child process.
-            var example = new ProcessStartInfo("mono", "Example.exe 4242")
-            {
-                WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory,
-                UseShellExecute = false,
-                RedirectStandardOutput = true,
-            };
-            using (var process = Process.Start(example))
-            {
-                string output = process.StandardOutput.ReadToEnd();
-                process.WaitForExit();
-
-                Assert.Contains("Sorry, something went wrong while updating your Cafe Card", output);
-                Assert.NotEqual(0, process.ExitCode);
-            }
         }
     }
 }
