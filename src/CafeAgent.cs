@@ -112,13 +112,14 @@ namespace CafeAppAgent
 
             // Both service calls run at once, and each handler sets this flag as it finishes; the
             // exchange is atomic, so only the second to finish finds it set. That one saves the
-            // card and calls NotifyComplete, so completion is signalled once, after balance and
-            // history are both set.
+            // card, closes the client and calls NotifyComplete, so completion is signalled once,
+            // after balance and history are both set.
             if (Interlocked.Exchange(ref otherMethodReturned, 1) == 1)
             {
                 // Waits for the save to finish before NotifyComplete, so the card is stored before
                 // the agent ends.
                 MyMealCard.SaveAsync().Wait();
+                client.CloseAsync();
                 NotifyComplete();
             }
         }
@@ -134,6 +135,7 @@ namespace CafeAppAgent
                 // Waits for the save to finish before NotifyComplete, so the card is stored before
                 // the agent ends.
                 MyMealCard.SaveAsync().Wait();
+                client.CloseAsync();
                 NotifyComplete();
             }
         }
