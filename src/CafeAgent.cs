@@ -87,17 +87,12 @@ namespace CafeAppAgent
             // A failed call leaves the card's history as it was.
             if (e.Error == null)
             {
-                var returnVal = e.Result;
-
                 // Clearing first stops old entries from colliding with the reused "TransactionN" keys.
                 MyMealCard.TransactionHistory.Clear();
 
                 int counter = 0;
-                foreach (var item in returnVal)
+                foreach (var item in e.Result)
                 {
-                    double amt = double.MinValue;
-                    double.TryParse(item.Amount, out amt);
-
                     var tran = new WalletTransaction();
                     tran.DisplayAmount = item.Amount;
                     tran.Description = item.Cafe;
