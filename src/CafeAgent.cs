@@ -17,13 +17,7 @@ namespace CafeAppAgent
 
         int otherMethodReturned = 0;
         
-        private WalletTransactionItem MyMealCard
-
-        {
-            get;
-
-            set;
-        }
+        private WalletTransactionItem MyMealCard { get; set; }
 
         Service1Client client = null;
 
