@@ -58,7 +58,7 @@ namespace CafeAppAgent
 
             client = new Service1Client();
             client.GetBalanceCompleted += new EventHandler<GetBalanceCompletedEventArgs>(client_GetBalanceCompleted);
-            client.GetTransactionsCompleted += new EventHandler<GetTransactionsCompletedEventArgs>(client_GetTransactionHistoryCompleted);
+            client.GetTransactionsCompleted += new EventHandler<GetTransactionsCompletedEventArgs>(client_GetTransactionsCompleted);
             client.SetupChannelFactoryCompleted += new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(client_SetupChannelFactoryCompleted);
             client.OpenCompleted += new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(client_OpenCompleted);
 
@@ -76,7 +76,7 @@ namespace CafeAppAgent
             client.GetTransactionsAsync(MyMealCard.CustomProperties["account"].Value);
         }
 
-        void client_GetTransactionHistoryCompleted(object sender, GetTransactionsCompletedEventArgs e)
+        void client_GetTransactionsCompleted(object sender, GetTransactionsCompletedEventArgs e)
         {
             // A failed call leaves the card's history as it was.
             if (e.Error == null)
